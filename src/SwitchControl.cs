@@ -750,6 +750,7 @@ namespace QuabeDex
                 {
                     MessageBox.Show("控制连接端口已经不存在或被其他程序占用，请选择其他端口或关闭占用端口的程序。");
                     Dispose();
+                    return;
                 }
             }
             else
@@ -763,6 +764,7 @@ namespace QuabeDex
                 {
                     MessageBox.Show("网络连接失败，请检查IP地址和端口是否正确。");
                     Dispose();
+                    return;
                 }
             }
             
