@@ -42,8 +42,7 @@ namespace System.IO.Ports
         private static extern int poll(PollFd[] fds, uint nfds, int timeout);
 
         private int fd = -1;
-        private volatile bool reading;
-        private Thread reader;
+        private volatile Thread reader;
         private readonly List<byte> received = new List<byte>();
 
         public event SerialDataReceivedEventHandler DataReceived;
@@ -73,7 +72,6 @@ namespace System.IO.Ports
             int opened = open(PortName, O_RDWR | O_NOCTTY);
             if (opened < 0) throw new IOException("The port '" + PortName + "' does not exist.");
             fd = opened;
-            reading = true;
             reader = new Thread(Read) { IsBackground = true };
             reader.Start();
         }
@@ -81,8 +79,9 @@ namespace System.IO.Ports
         public void Close()
         {
             if (!IsOpen) return;
-            reading = false;
-            reader.Join();
+            // The reader is not waited for: like the real port's, a DataReceived handler that
+            // is still running (showing a message, say) must not hold up the close.
+            reader = null;
             close(fd);
             fd = -1;
             lock (received) received.Clear();
@@ -110,12 +109,13 @@ namespace System.IO.Ports
 
         private void Read()
         {
-            PollFd[] fds = { new PollFd { fd = fd, events = POLLIN } };
+            int port = fd;
+            PollFd[] fds = { new PollFd { fd = port, events = POLLIN } };
             byte[] chunk = new byte[1024];
-            while (reading)
+            while (reader == Thread.CurrentThread)
             {
-                if (poll(fds, 1, 50) <= 0) continue;
-                int n = (int)read(fd, chunk, (IntPtr)chunk.Length);
+                if (poll(fds, 1, 50) <= 0 || reader != Thread.CurrentThread) continue;
+                int n = (int)read(port, chunk, (IntPtr)chunk.Length);
                 if (n <= 0) return;
                 bool enough;
                 lock (received)

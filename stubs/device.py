@@ -118,7 +118,10 @@ def main():
                 links[server.accept()[0]] = bytearray()
                 print("tcp link opened", flush=True)
             for s in list(links):
-                data = s.recv(1024) if s in ready else None
+                try:
+                    data = s.recv(1024) if s in ready else None
+                except ConnectionResetError:
+                    data = b""
                 if data == b"":
                     print("tcp link closed", flush=True)
                     s.close()
@@ -143,7 +146,10 @@ def main():
                 continue
             serial_open = True
             serial_buf += data
-            (device.feed if data else device.bad)(serial_buf, lambda b: os.write(master, b))
+            if data:
+                device.feed(serial_buf, lambda b: os.write(master, b))
+            elif serial_buf:  # a frame cut short, with nothing more in a round
+                device.bad(serial_buf, lambda b: os.write(master, b))
     except KeyboardInterrupt:
         pass
     finally:
