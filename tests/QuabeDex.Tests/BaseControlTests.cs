@@ -25,14 +25,7 @@ namespace QuabeDex.Tests
         [InlineData(true, "控制连接端口已经不存在或被其他程序占用，请选择其他端口或关闭占用端口的程序。")]
         public void AFailedConnectionShowsItsMessageAndEndsTheWindow(bool serial, string message)
         {
-            using (var boxes = new MessageBoxes())
-            {
-                var form = new BaseControl(3, 1, serial ? 0 : 1, serial ? 99 : FreePort(), "127.0.0.1");
-                form.Show();
-                Assert.Equal(new[] { message }, boxes.WaitFor(1));
-                Assert.True(form.IsDisposed);
-                Assert.Empty(boxes.Errors);
-            }
+            AssertConnectionFails((control, port) => new BaseControl(3, 1, control, port, "127.0.0.1"), serial, message);
         }
 
         [Theory]

@@ -37,6 +37,22 @@ namespace QuabeDex.Tests
             return done();
         }
 
+        /// <summary>
+        /// Opens the window that create makes from CONTROL and PORT on a link that isn't there: it
+        /// must show message, end, and throw nothing.
+        /// </summary>
+        public static void AssertConnectionFails(Func<int, int, Form> create, bool serial, string message)
+        {
+            using (var boxes = new MessageBoxes())
+            {
+                var form = create(serial ? 0 : 1, serial ? 99 : FreePort());
+                form.Show();
+                Assert.Equal(new[] { message }, boxes.WaitFor(1));
+                Assert.True(form.IsDisposed);
+                Assert.Empty(boxes.Errors);
+            }
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
