@@ -72,7 +72,7 @@ namespace System.IO.Ports
             int opened = open(PortName, O_RDWR | O_NOCTTY);
             if (opened < 0) throw new IOException("The port '" + PortName + "' does not exist.");
             fd = opened;
-            reader = new Thread(Read) { IsBackground = true };
+            reader = new Thread(Receive) { IsBackground = true };
             reader.Start();
         }
 
@@ -107,7 +107,7 @@ namespace System.IO.Ports
             }
         }
 
-        private void Read()
+        private void Receive()
         {
             int port = fd;
             PollFd[] fds = { new PollFd { fd = port, events = POLLIN } };
