@@ -31,8 +31,7 @@ namespace QuabeDex
 
         private void BaseControl_Load(object sender, EventArgs e)
         {
-            // If opening fails the form is disposed, but initFace below still runs on the disposed
-            // form.
+            // If opening fails the form is disposed and Load ends there.
             if (this.Control == 0)
             {
                 comport.PortName = "COM" + this.port.ToString();
@@ -44,6 +43,7 @@ namespace QuabeDex
                 {
                     MessageBox.Show("控制连接端口已经不存在或被其他程序占用，请选择其他端口或关闭占用端口的程序。");
                     this.Dispose();
+                    return;
                 }
             }
             else
@@ -57,6 +57,7 @@ namespace QuabeDex
                 {
                     MessageBox.Show("网络连接失败，请检查IP地址和端口是否正确。");
                     this.Dispose();
+                    return;
                 }
             }
             initFace();
