@@ -836,6 +836,13 @@ namespace QuabeDex
 
         private void comport_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            // DataReceived runs on the port's own thread, so the reply is read and shown on the
+            // window's thread, where the buttons and the fields they share are changed.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(comport_DataReceived), sender, e);
+                return;
+            }
             iLength = comport.BytesToRead;
             comport.Read(byRec, 0, iLength);
             comport.ReceivedBytesThreshold = 6;

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static QuabeDex.Tests.Harness;
@@ -36,8 +38,11 @@ namespace QuabeDex.Tests
             using (var device = new Device(serial, "--state 0x8105"))
             using (var form = Open(device))
             {
+                var painters = new List<int>();
+                Find<Button>(form, "SWset2").ForeColorChanged += delegate { painters.Add(Thread.CurrentThread.ManagedThreadId); };
                 device.WaitFor("CA 20 01 20 01 01 AC | status 8105");
                 WaitForStates(form, 0x8105);
+                Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, painters);
                 Assert.Equal("CA 20 01 20 01 01 AC", Command(form));
             }
         }
