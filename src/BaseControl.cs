@@ -459,16 +459,17 @@ namespace QuabeDex
             // The timer is one-shot: it is switched off first so each network send produces
             // exactly one read attempt, 1000 ms after SetCommnad enabled it.
             this.timer1.Enabled = false;
-            // Exceptions from the read are swallowed, so a dropped connection or read failure
-            // shows no message to the user.
+            // A read that fails, or gets no answer within a second, is told to the user.
             try
             {
                 NetworkStream stream = netClient.GetStream();
+                stream.ReadTimeout = 1000;
                 iLength = stream.Read(byRec, 0, 1024);
                 TodoFeedback();
             }
             catch
             {
+                MessageBox.Show("无法接收到反馈");
             }
         }
     }

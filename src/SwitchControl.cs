@@ -916,7 +916,7 @@ namespace QuabeDex
         /// <summary>
         /// This is armed by SetCommnad on TCP only. It fires once about a second after sending,
         /// then disables itself and does one read of up to 1024 bytes. That read blocks the UI
-        /// thread until data or an error arrives.
+        /// thread until data or an error arrives, or for one second at most.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -924,6 +924,7 @@ namespace QuabeDex
             try
             {
                 NetworkStream stream = netClient.GetStream();
+                stream.ReadTimeout = 1000;
                 // TCP gives no message boundaries, so the whole read is treated as one frame. It
                 // must total exactly six bytes to be acted on.
                 iLength = stream.Read(byRec, 0, 1024);

@@ -1,8 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using static QuabeDex.Tests.Harness;
@@ -147,34 +144,18 @@ namespace QuabeDex.Tests
         [Theory]
         [InlineData(new byte[] { 0xCA, 0x91, 0x01, 0xAC }, "操作失败!!!!反馈长度为4")]
         [InlineData(new byte[] { 0xCA, 0x90, 0x01, 0xAC, 0x00 }, "反馈长度为5")]
+        [InlineData(null, "无法接收到反馈")]
         public void TheVerdictFollowsTheAnswer(byte[] answer, string message)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
+            int port;
+            var device = AnswerOnce(answer, out port);
+            using (var boxes = new MessageBoxes())
+            using (var form = new BaseControl(2, 1, 1, port, "127.0.0.1"))
             {
-                using (var boxes = new MessageBoxes())
-                using (var form = new BaseControl(2, 1, 1, ((IPEndPoint)listener.LocalEndpoint).Port, "127.0.0.1"))
-                {
-                    form.Show();
-                    var device = Task.Run(() =>
-                    {
-                        using (var link = listener.AcceptTcpClient())
-                        {
-                            var frame = new byte[64];
-                            link.GetStream().Read(frame, 0, frame.Length);
-                            link.GetStream().Write(answer, 0, answer.Length);
-                            return frame.Take(7).ToArray();
-                        }
-                    });
-                    Click(form, "LockPanel");
-                    Assert.Equal(new[] { message }, boxes.WaitFor(1));
-                    Assert.Equal(new byte[] { 0xCA, 0x20, 0x01, 0xCF, 0x01, 0x00, 0xAC }, device.Result);
-                }
-            }
-            finally
-            {
-                listener.Stop();
+                form.Show();
+                Click(form, "LockPanel");
+                Assert.Equal(new[] { message }, boxes.WaitFor(1));
+                Assert.Equal(new byte[] { 0xCA, 0x20, 0x01, 0xCF, 0x01, 0x00, 0xAC }, device.Result);
             }
         }
 

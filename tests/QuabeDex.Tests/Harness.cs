@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -66,6 +67,29 @@ namespace QuabeDex.Tests
         public static string Command(Form form)
         {
             return Find<TextBox>(form, "CommandText").Text.Trim();
+        }
+
+        /// <summary>
+        /// A device on a free port for one TCP link, returned in port: it reads one frame and writes
+        /// answer, or with none answers nothing and holds the link four seconds. The task gives the frame.
+        /// </summary>
+        public static Task<byte[]> AnswerOnce(byte[] answer, out int port)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            return Task.Run(() =>
+            {
+                using (var link = listener.AcceptTcpClient())
+                {
+                    listener.Stop();
+                    var frame = new byte[64];
+                    int read = link.GetStream().Read(frame, 0, frame.Length);
+                    if (answer != null) link.GetStream().Write(answer, 0, answer.Length);
+                    else Thread.Sleep(4000);
+                    return frame.Take(read).ToArray();
+                }
+            });
         }
 
         public static int FreePort()

@@ -47,6 +47,20 @@ namespace QuabeDex.Tests
             }
         }
 
+        [Fact]
+        public void ADeviceThatDoesNotAnswerIsTold()
+        {
+            int port;
+            var device = AnswerOnce(null, out port);
+            using (var boxes = new MessageBoxes())
+            using (var form = new SwitchControl(2, 1, 1, port, "127.0.0.1"))
+            {
+                form.Show();
+                Assert.Equal(new[] { "无法接收到反馈" }, boxes.WaitFor(1));
+                Assert.Equal(new byte[] { 0xCA, 0x20, 0x01, 0x20, 0x01, 0x01, 0xAC }, device.Result);
+            }
+        }
+
         [Theory]
         [InlineData(false, "网络连接失败，请检查IP地址和端口是否正确。")]
         [InlineData(true, "控制连接端口已经不存在或被其他程序占用，请选择其他端口或关闭占用端口的程序。")]
