@@ -464,7 +464,7 @@ namespace QuabeDex
             {
                 NetworkStream stream = netClient.GetStream();
                 stream.ReadTimeout = 1000;
-                iLength = stream.Read(byRec, 0, 1024);
+                iLength = stream.Read(byRec, 0, byRec.Length);
                 TodoFeedback();
             }
             catch

@@ -927,7 +927,7 @@ namespace QuabeDex
                 stream.ReadTimeout = 1000;
                 // TCP gives no message boundaries, so the whole read is treated as one frame. It
                 // must total exactly six bytes to be acted on.
-                iLength = stream.Read(byRec, 0, 1024);
+                iLength = stream.Read(byRec, 0, byRec.Length);
                 TodoFeedback();
             }
             catch
