@@ -879,14 +879,6 @@ namespace QuabeDex
                     if ((byRec[5] & 0x20) > 0) SWset14.ForeColor = Color.Red; else SWset14.ForeColor = Color.Black;
                     if ((byRec[5] & 0x40) > 0) SWset15.ForeColor = Color.Red; else SWset15.ForeColor = Color.Black;
                     if ((byRec[5] & 0x80) > 0) SWset16.ForeColor = Color.Red; else SWset16.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x01) > 0) SWset9.ForeColor = Color.Red; else SWset9.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x02) > 0) SWset10.ForeColor = Color.Red; else SWset10.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x04) > 0) SWset11.ForeColor = Color.Red; else SWset11.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x08) > 0) SWset12.ForeColor = Color.Red; else SWset12.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x10) > 0) SWset13.ForeColor = Color.Red; else SWset13.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x20) > 0) SWset14.ForeColor = Color.Red; else SWset14.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x40) > 0) SWset15.ForeColor = Color.Red; else SWset15.ForeColor = Color.Black;
-                    if ((byRec[5] & 0x80) > 0) SWset16.ForeColor = Color.Red; else SWset16.ForeColor = Color.Black;
                 }
                 else if (pBtn != null)
                 {
